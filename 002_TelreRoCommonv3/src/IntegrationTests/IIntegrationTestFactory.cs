@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace TelreRo.Common.IntegrationTests
+{
+    public interface IIntegrationTestFactory
+    {
+        List<IIntegrationTest> IntegrationTests { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelreRo.Common.Mail.DefaultEmailClient
+{
+    public interface IEMailClientOpener
+    {
+        void Open(EmailClientMessage clientMessage);
+    }
+}

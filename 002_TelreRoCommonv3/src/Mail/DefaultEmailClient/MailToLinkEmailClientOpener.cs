@@ -1,0 +1,46 @@
+using System;
+
+namespace TelreRo.Common.Mail.DefaultEmailClient
+{
+    public class MailToLinkEmailClientOpener : EmailClientOpenerBase
+    {
+        public override void Open(EmailClientMessage clientMessage)
+        {
+            const string formatString = ", ";
+            var toString = "mailto:";
+
+            foreach (string emailRecipient in clientMessage.EmailTo)
+            {
+                toString += emailRecipient + formatString;
+            }
+
+            if (toString.EndsWith(formatString))
+            {
+                toString = toString.Remove(toString.Length - formatString.Length);
+            }
+
+            toString += "?subject=" + clientMessage.EmailSubject + "&body=" + clientMessage.EmailBody +
+                        "&CC=";
+
+            foreach (string ccRecipient in clientMessage.EmailCC)
+            {
+                toString += ccRecipient + formatString;
+            }
+
+            if (toString.EndsWith(formatString))
+            {
+                toString = toString.Remove(toString.Length - formatString.Length);
+            }
+
+            try
+            {
+                DefaultBrowser.Open(toString, false);
+            }
+            catch (Exception exception)
+            {
+                ErrorMessage = "Error opening mailto link: " + exception;
+                throw new ApplicationException(ErrorMessage);
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TelreRo.TalreLia.UserSettings
+{
+    internal class MostRecentlyUsedList
+    {
+        public MostRecentlyUsedList()
+        {
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using TelreRo.Common.Services;
+using System.IO;
+
+namespace TelreRo.Common.Services
+{
+    public class FileSystem : IFileSystem
+    {
+        public void AppendTextToFile(string path, string text)
+        {
+            EnsureDirectoryExists(path);
+
+            FileMode fileMode = FileMode.Append;
+            using (FileStream stream = new FileStream(path, fileMode, FileAccess.Write, FileShare.None))
+            {
+                using (StreamWriter sw = new StreamWriter(stream))
+                {
+                    sw.WriteLine(text);
+                }
+            }
+        }
+
+        public void OverwriteFile(string path, string text)
+        {
+            EnsureDirectoryExists(path);
+
+            FileMode fileMode = FileMode.Create;
+            using (FileStream stream = new FileStream(path, fileMode, FileAccess.Write, FileShare.None))
+            {
+                using (StreamWriter sw = new StreamWriter(stream))
+                {
+                    sw.WriteLine(text);
+                }
+            }
+        }
+
+        private void EnsureDirectoryExists(string path)
+        {
+            string directoryPath = System.IO.Path.GetDirectoryName(path);
+            if (!System.IO.Directory.Exists(directoryPath))
+            {
+                System.IO.Directory.CreateDirectory(directoryPath);
+            }
+        }
+
+        public long GetFileSize(string path)
+        {
+            FileInfo fileInfo = new FileInfo(path);
+            if (!fileInfo.Exists)
+            {
+                return 0;
+            }
+
+            return fileInfo.Length;
+        }
+
+        public bool DoesFileExist(string path)
+        {
+            FileInfo fileInfo = new FileInfo(path);
+            return fileInfo.Exists;
+        }
+    }
+}
