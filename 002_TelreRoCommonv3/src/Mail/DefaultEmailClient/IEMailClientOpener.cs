@@ -1,4 +1,4 @@
-namespace TelreRo.Common.Mail.DefaultEmailClient
+namespace TelreRo.Common.Services.EmailClientService
 {
     public interface IEMailClientOpener
     {

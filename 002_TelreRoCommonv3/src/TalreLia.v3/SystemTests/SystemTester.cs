@@ -41,6 +41,7 @@ namespace TelreRo.Common.SystemTests
                 FbServerProperties sp = new FbServerProperties();
                 sp.ConnectionString = cs.ToString();
                 Console.WriteLine(sp.GetVersion().ToString());
+                Result = TestResult.Passed;
             }
             catch (Exception ex)
             {

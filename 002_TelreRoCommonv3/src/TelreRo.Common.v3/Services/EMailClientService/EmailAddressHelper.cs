@@ -62,7 +62,7 @@ namespace TelreRo.Common.Services.EmailClientService
             foreach (var address in Normalize(addresses))
             {
                 MailAddress parsed;
-                if (MailAddress.TryCreate(address, out parsed))
+                if (TryCreate(address, out parsed))
                 {
                     valid.Add(address);
                 }
@@ -74,6 +74,24 @@ namespace TelreRo.Common.Services.EmailClientService
 
             invalidAddresses = invalid;
             return valid;
+        }
+
+        /// <summary>
+        /// Stands for MailAddress.TryCreate, which .NET Framework 4.8 lacks: parses the
+        /// address and returns false instead of throwing when it is not valid.
+        /// </summary>
+        private static bool TryCreate(string address, out MailAddress result)
+        {
+            try
+            {
+                result = new MailAddress(address);
+                return true;
+            }
+            catch (FormatException)
+            {
+                result = null;
+                return false;
+            }
         }
     }
 }

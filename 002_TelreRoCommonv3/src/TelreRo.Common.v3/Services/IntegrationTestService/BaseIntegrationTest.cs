@@ -1,12 +1,12 @@
 using System.Runtime.CompilerServices;
-using TelreRo.Common.Services.IntegrationTests;
+using TelreRo.Common.IntegrationTests;
 
 namespace TelreRo.Common.Services.IntegrationTestService
 {
     /// <summary>
     /// Base class for integration tests
     /// </summary>
-    public abstract class BaseIntegrationTest : TelreRo.Common.Services.IntegrationTests.IIntegrationTest
+    public abstract class BaseIntegrationTest : TelreRo.Common.IntegrationTests.IIntegrationTest
     {
         protected BaseIntegrationTest(string name)
         {
