@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class Assets : _Assets
+	{
+		public Assets()
+		{
+		
+		}
+	}
+}

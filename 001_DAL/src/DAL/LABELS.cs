@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class LABELS : _LABELS
+	{
+		public LABELS()
+		{
+		
+		}
+	}
+}

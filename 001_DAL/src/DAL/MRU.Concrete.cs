@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class MRU : _MRU
+	{
+		public MRU()
+		{
+		
+		}
+	}
+}

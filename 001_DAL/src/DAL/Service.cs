@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class Service : _Service
+	{
+		public Service()
+		{
+		
+		}
+	}
+}
