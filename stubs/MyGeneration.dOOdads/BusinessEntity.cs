@@ -82,6 +82,11 @@ namespace MyGeneration.dOOdads
 			return true;
 		}
 
+		public void Rewind()
+		{
+			_rowIndex = RowCount > 0 ? 0 : -1;
+		}
+
 		public virtual void AddNew()
 		{
 			if (_dataTable == null)
