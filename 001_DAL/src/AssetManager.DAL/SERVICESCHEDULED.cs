@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class SERVICESCHEDULED : _SERVICESCHEDULED
+	{
+		public SERVICESCHEDULED()
+		{
+		
+		}
+	}
+}

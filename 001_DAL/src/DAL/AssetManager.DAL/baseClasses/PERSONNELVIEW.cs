@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class PERSONNELVIEW : _PERSONNELVIEW
+	{
+		public PERSONNELVIEW()
+		{
+		
+		}
+	}
+}

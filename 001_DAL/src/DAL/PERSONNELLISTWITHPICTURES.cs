@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class PERSONNELLISTWITHPICTURES : _PERSONNELLISTWITHPICTURES
+	{
+		public PERSONNELLISTWITHPICTURES()
+		{
+		
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class SERVICEENTRIESVIEW : _SERVICEENTRIESVIEW
+	{
+		public SERVICEENTRIESVIEW()
+		{
+		
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace AssetManager.DAL
+{
+	public class ALLASSETHISTORY : _ALLASSETHISTORY
+	{
+		public ALLASSETHISTORY()
+		{
+		
+		}
+	}
+}
