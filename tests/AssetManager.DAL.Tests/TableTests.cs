@@ -27,9 +27,17 @@ namespace AssetManager.DAL.Tests
 			int printerID = assets.AssetID;
 			Assert.NotEqual(laptopID, printerID);
 
+			// Other tests save assets too: both of these are among all the rows.
 			Assets all = new Assets();
 			Assert.True(all.LoadAll());
-			Assert.Equal(2, all.RowCount);
+			var allIDs = new System.Collections.Generic.List<int>();
+			do
+			{
+				allIDs.Add(all.AssetID);
+			}
+			while (all.MoveNext());
+			Assert.Contains(laptopID, allIDs);
+			Assert.Contains(printerID, allIDs);
 
 			Assets one = new Assets();
 			Assert.True(one.LoadByPrimaryKey(laptopID));
