@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace TelreRo.Common.Forms.Controls
+{
+    /// <summary>
+    /// The project's text box.
+    /// </summary>
+    public class KZTextBox : TextBox
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelreRo.Common.Forms
+{
+    /// <summary>
+    /// Handles a tree node dropped onto another node of a KZTreeView.
+    /// </summary>
+    public delegate void TreeNodeDroppedEventHandler(object sender, TreeNodeDroppedEventArgs e);
+}
