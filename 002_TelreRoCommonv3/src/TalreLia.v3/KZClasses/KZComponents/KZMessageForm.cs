@@ -17,6 +17,7 @@ namespace TelreRo.Common.Forms
         }
         public KZMessageForm()
         {
+            InitializeComponent();
             this.DialogType = KZDialogType.CriticalWarning;
         }
         #endregion
