@@ -115,6 +115,15 @@ namespace TelreRo.Common.Forms.Tests
 					tree.Drop(shelf, shelf);
 					Assert.Null(dropped);
 
+					// nor onto a node beneath it
+					TreeNode warehouse = tree.Nodes[0].Nodes[1];
+					tree.DraggingNode = warehouse;
+					tree.Drop(warehouse, warehouse.Nodes["3"].Nodes["5"]);
+					Assert.Null(dropped);
+					Assert.Same(tree.Nodes[0], warehouse.Parent);
+
+					tree.DraggingNode = shelf;
+
 					tree.Drop(shelf, office);
 					Assert.Same(shelf, dropped.SourceNode);
 					Assert.Same(office, dropped.DestinationNode);

@@ -120,7 +120,7 @@ namespace TelreRo.Common.Forms
             {
                 if (DestinationNode != null)
                 {
-                    if (TreeViewNodeDropped != null && DestinationNode != DraggingNode)
+                    if (TreeViewNodeDropped != null && DestinationNode != DraggingNode && !IsDescendantOf(DestinationNode, DraggingNode))
                     {
                         TreeViewNodeDropped(sender, new TreeNodeDroppedEventArgs(DraggingNode, DestinationNode));
                         MoveNode(DraggingNode, DestinationNode);
@@ -243,6 +243,14 @@ namespace TelreRo.Common.Forms
             }
             OldNode = MyNode;
         }
+        private static bool IsDescendantOf(TreeNode node, TreeNode ancestor)
+        {
+            for (TreeNode p = node; p != null; p = p.Parent)
+            {
+                if (p == ancestor) return true;
+            }
+            return false;
+        }
         /// <summary>
         /// Moves a node from one node to the next inside the Treeview
         /// </summary>
@@ -339,6 +347,10 @@ namespace TelreRo.Common.Forms
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Application.Idle -= Application_Idle;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
