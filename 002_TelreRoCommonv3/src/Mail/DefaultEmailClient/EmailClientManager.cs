@@ -22,6 +22,8 @@ namespace TelreRo.Common.Mail.DefaultEmailClient
 
         public void OpenEmailClient(EmailClientMessage message)
         {
+            Success = false;
+            Errors = new List<Exception>();
             try
             {
                 _defaultEmailClientOpener.Open(message);
