@@ -19,7 +19,8 @@ namespace TelreRo.Common.Mail.DefaultEmailClient
                 toString = toString.Remove(toString.Length - formatString.Length);
             }
 
-            toString += "?subject=" + clientMessage.EmailSubject + "&body=" + clientMessage.EmailBody +
+            toString += "?subject=" + Uri.EscapeDataString(clientMessage.EmailSubject ?? string.Empty).Replace("%20", " ") +
+                        "&body=" + Uri.EscapeDataString(clientMessage.EmailBody ?? string.Empty).Replace("%20", " ") +
                         "&CC=";
 
             foreach (string ccRecipient in clientMessage.EmailCC)
