@@ -57,6 +57,11 @@ namespace TelreRo.Common
                     _location = form.Location;
                     _size = form.Size;
                 }
+                else
+                {
+                    _location = form.RestoreBounds.Location;
+                    _size = form.RestoreBounds.Size;
+                }
 
                 _windowState = form.WindowState;
             }
@@ -162,7 +167,10 @@ namespace TelreRo.Common
         /// <param name="disposing"></param>
         protected virtual void Dispose(bool disposing)
         {
-            Close();
+            if (disposing)
+            {
+                Close();
+            }
         }
 
         /// <summary>
