@@ -56,7 +56,7 @@ namespace TelreRo.Common.Services.EmailClientService
 
                     string allFileLinesCombined = File.ReadAllText(newFileName);
 
-                    allFileLinesCombined = Regex.Replace(allFileLinesCombined, "From: .*?\r\n", "X-Unsent: 1\r\n");
+                    allFileLinesCombined = new Regex("^From: .*?\r\n", RegexOptions.Multiline).Replace(allFileLinesCombined, "X-Unsent: 1\r\n", 1);
 
                     using (var fs = File.Open(newFileName, FileMode.Create))
                     using (var bw = new BinaryWriter(fs, System.Text.Encoding.UTF8))
