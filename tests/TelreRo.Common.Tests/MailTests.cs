@@ -85,6 +85,10 @@ namespace TelreRo.Common.Tests
 
 			Assert.Equal("mailto:ann@example.com, bob@example.com?subject=Asset report&body=Two assets are due.&CC=carol@example.com",
 				new MailToLinkBuilder(message).MailToLinkText);
+			message.EmailSubject = "Q&A?";
+			message.EmailBody = "Line one\r\nLine #2";
+			Assert.Equal("mailto:ann@example.com, bob@example.com?subject=Q%26A%3F&body=Line one%0D%0ALine %232&CC=carol@example.com",
+				new MailToLinkBuilder(message).MailToLinkText);
 			// No mail program is registered for mailto: links on this machine.
 			Assert.Throws<ApplicationException>(() => opener.Open(message));
 			Assert.Contains("No application is registered to handle 'mailto:' links", opener.ErrorMessage);

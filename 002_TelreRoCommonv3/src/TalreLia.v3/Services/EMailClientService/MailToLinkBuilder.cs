@@ -29,8 +29,8 @@ namespace TelreRo.Common.Services.EmailClientService
                     mailTo = mailTo.Remove(mailTo.Length - delimiter.Length);
                 }
 
-                mailTo += "?subject=" + _clientMessage.EmailSubject;
-                mailTo += "&body=" + _clientMessage.EmailBody;
+                mailTo += "?subject=" + Uri.EscapeDataString(_clientMessage.EmailSubject ?? string.Empty).Replace("%20", " ");
+                mailTo += "&body=" + Uri.EscapeDataString(_clientMessage.EmailBody ?? string.Empty).Replace("%20", " ");
 
                 mailTo += "&CC=";
                 foreach (string ccAddress in EmailAddressHelper.Normalize(_clientMessage.EmailCC))
