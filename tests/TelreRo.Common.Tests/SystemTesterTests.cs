@@ -7,9 +7,10 @@ namespace TelreRo.Common.Tests
 	public class SystemTesterTests
 	{
 		[Theory]
-		[InlineData("masterkey", TestResult.Passed)]
-		[InlineData("wrong-password", TestResult.Failed)]
-		public void DatabaseServerCheckPassesOnlyWhenTheServerAnswers(string password, TestResult expected)
+		[InlineData("masterkey", 3050, TestResult.Passed)]
+		[InlineData("wrong-password", 3050, TestResult.Failed)]
+		[InlineData("masterkey", 3051, TestResult.Failed)]
+		public void DatabaseServerCheckPassesOnlyWhenTheServerAnswers(string password, int port, TestResult expected)
 		{
 			// The Firebird server on this machine; the check asks the server for its version, no database is opened.
 			TelreRoDatabase.DbType = DatabaseType.FirebirdServer;
@@ -17,7 +18,7 @@ namespace TelreRo.Common.Tests
 			TelreRoDatabase.DatabaseName = "/tmp/TelreRo.Common.Tests.fdb";
 			TelreRoDatabase.DbUser = "SYSDBA";
 			TelreRoDatabase.DbPassword = password;
-			var tester = new TestTester("127.0.0.1", 3050);
+			var tester = new TestTester("127.0.0.1", port);
 
 			Assert.Equal(expected, tester.RunTest());
 			Assert.Equal(expected, tester.Result);

@@ -32,7 +32,8 @@ namespace TelreRo.Common.SystemTests
                 else
                 {
                     cs.ServerType = FbServerType.Default;
-                    cs.DataSource = TelreRo.Common.DAL.TelreRoDatabase.DatabasePath;
+                    cs.DataSource = ServerName;
+                    cs.Port = Port;
                     cs.Database = TelreRo.Common.DAL.TelreRoDatabase.DatabaseName;
                 }
                 cs.UserID = TelreRo.Common.DAL.TelreRoDatabase.DbUser;
