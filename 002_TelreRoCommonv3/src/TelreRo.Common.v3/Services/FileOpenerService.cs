@@ -33,12 +33,12 @@ namespace TelreRo.Common.Services
 
         public void WaitForExit()
         {
-            FileProcess.WaitForExit();
+            FileProcess?.WaitForExit();
         }
 
         public bool WaitForExit(int waitTimeInMilliseconds)
         {
-            return FileProcess.WaitForExit(waitTimeInMilliseconds);
+            return FileProcess?.WaitForExit(waitTimeInMilliseconds) ?? true;
         }
 
         public void OpenFileWithDefaultApp(string fileName, bool promptToSelectApplicationIfNeeded = true)
@@ -66,7 +66,8 @@ namespace TelreRo.Common.Services
             }
             catch (System.ComponentModel.Win32Exception ex)
             {
-                if (ex.Message.Contains("No application is associated with the specified file") && !promptToSelectApplicationIfNeeded)
+                FileProcess = null;
+                if (!((ex.NativeErrorCode == 1155 || ex.Message.Contains("No application is associated with the specified file")) && promptToSelectApplicationIfNeeded))
                 {
                     throw;
                 }
