@@ -17,9 +17,9 @@ namespace TelreRo.Common.Services
 
             do
             {
+                resizedImage.Dispose();
                 if (scaled)
                 {
-                    resizedImage.Dispose();
                     imageStream.SetLength(0);
                 }
 
@@ -35,6 +35,7 @@ namespace TelreRo.Common.Services
                 }
             } while (imageStream.Length > targetFileSizeInBytes && scaleFactor > 0.1);
 
+            resizedImage.Dispose();
             return imageStream;
         }
 
