@@ -44,7 +44,7 @@ namespace TelreRo.Common.Tests
 		}
 
 		[Fact]
-		public void LoggerRefusesFileOverTheSizeLimit()
+		public void LoggerEmptiesFileOverTheSizeLimit()
 		{
 			string path = Path.Combine(_folder, "big.log");
 			Directory.CreateDirectory(_folder);
@@ -53,12 +53,14 @@ namespace TelreRo.Common.Tests
 				stream.SetLength(10000000);
 			}
 			new TextFileLoggerService(new FileSystem(), path);
+			Assert.Equal(10000000, new FileInfo(path).Length);
 
 			using (var stream = File.OpenWrite(path))
 			{
 				stream.SetLength(10000001);
 			}
-			Assert.Throws<ApplicationException>(() => new TextFileLoggerService(new FileSystem(), path));
+			new TextFileLoggerService(new FileSystem(), path).Log("after");
+			Assert.Equal("after", File.ReadAllText(path).Trim());
 		}
 
 		[Fact]

@@ -16,7 +16,7 @@ namespace TelreRo.Common.Services
 
             if(_fileSystem.GetFileSize(_filePath)>_maxFileSize)
             {
-                throw new System.ApplicationException("Text file exceeded max limit");
+                _fileSystem.OverwriteFile(_filePath, string.Empty);
             }
         }
 
