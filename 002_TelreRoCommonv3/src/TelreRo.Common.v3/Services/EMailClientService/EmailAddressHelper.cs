@@ -50,7 +50,7 @@ namespace TelreRo.Common.Services.EmailClientService
 
         /// <summary>
         /// Normalizes the supplied collection and validates each address with
-        /// <see cref="MailAddress.TryCreate(string, out MailAddress)"/>. Returns
+        /// <see cref="TryCreate(string, out MailAddress)"/>. Returns
         /// the list of addresses that were valid; any invalid entries are placed
         /// in the supplied out list.
         /// </summary>
