@@ -34,10 +34,8 @@ namespace TelreRo.Common.Promotions
 
             foreach (var promotion in _promotionsFactory.Promotions)
             {
-                var shownTime = DateTime.MinValue;
-
                 var lastTimeShown = (DateTime)_promotionsFactory.ApplicationSettings[promotion.AppSettingsName];
-                if (lastTimeShown == shownTime)
+                if (lastTimeShown == DateTime.MinValue)
                 {
                     InitializePromotionShownDate(promotion);
                     continue;

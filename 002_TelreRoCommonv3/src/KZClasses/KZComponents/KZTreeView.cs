@@ -220,7 +220,7 @@ namespace TelreRo.Common.Forms
         }
         public TreeNode FindTreeNode(TreeView tv, int horizontalCoordinate, int verticalCoordinate)
         {
-            Point coordinatesRelativeToTreeView = ((Control)tv).PointToClient(new Point(horizontalCoordinate, verticalCoordinate));
+            Point coordinatesRelativeToTreeView = tv.PointToClient(new Point(horizontalCoordinate, verticalCoordinate));
             return tv.GetNodeAt(coordinatesRelativeToTreeView);
         }
         #endregion

@@ -24,10 +24,9 @@ namespace TelreRo.Common.Services
                 topicName = _helpTopicResolver.ResolveTopic(topicName, topicArea);
             }
 
-            string programName = _helpExecutablePath;
             string programParameters = _helpFilePath + "::/" + topicName;
 
-            _fileOpenerService.OpenFileWithDefaultApp(programName, programParameters);
+            _fileOpenerService.OpenFileWithDefaultApp(_helpExecutablePath, programParameters);
         }
     }
 }

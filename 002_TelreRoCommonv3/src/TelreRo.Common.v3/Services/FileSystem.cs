@@ -9,8 +9,7 @@ namespace TelreRo.Common.Services
         {
             EnsureDirectoryExists(path);
 
-            FileMode fileMode = FileMode.Append;
-            using (FileStream stream = new FileStream(path, fileMode, FileAccess.Write, FileShare.None))
+            using (FileStream stream = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.None))
             {
                 using (StreamWriter sw = new StreamWriter(stream))
                 {
@@ -23,8 +22,7 @@ namespace TelreRo.Common.Services
         {
             EnsureDirectoryExists(path);
 
-            FileMode fileMode = FileMode.Create;
-            using (FileStream stream = new FileStream(path, fileMode, FileAccess.Write, FileShare.None))
+            using (FileStream stream = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.None))
             {
                 using (StreamWriter sw = new StreamWriter(stream))
                 {
@@ -55,8 +53,7 @@ namespace TelreRo.Common.Services
 
         public bool DoesFileExist(string path)
         {
-            FileInfo fileInfo = new FileInfo(path);
-            return fileInfo.Exists;
+            return new FileInfo(path).Exists;
         }
     }
 }

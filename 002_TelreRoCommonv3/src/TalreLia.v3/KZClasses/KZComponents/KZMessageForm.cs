@@ -79,7 +79,7 @@ namespace TelreRo.Common.Forms
             }
             set
             {
-                this.kzLabelText.Text = (string)value;
+                this.kzLabelText.Text = value;
             }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace TelreRo.Common.Forms
             }
             set
             {
-                this.kryptonHeader1.Text = (string)value;
+                this.kryptonHeader1.Text = value;
             }
         }
         /// <summary>
@@ -109,7 +109,7 @@ namespace TelreRo.Common.Forms
             }
             set
             {
-                this.Text = (string)value;
+                this.Text = value;
             }
         }
 
