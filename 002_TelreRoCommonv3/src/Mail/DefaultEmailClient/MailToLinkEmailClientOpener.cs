@@ -6,36 +6,36 @@ namespace TelreRo.Common.Mail.DefaultEmailClient
     {
         public override void Open(EmailClientMessage clientMessage)
         {
-            const string formatString = ", ";
-            var toString = "mailto:";
+            const string delimiter = ", ";
+            var mailTo = "mailto:";
 
             foreach (string emailRecipient in clientMessage.EmailTo)
             {
-                toString += emailRecipient + formatString;
+                mailTo += emailRecipient + delimiter;
             }
 
-            if (toString.EndsWith(formatString))
+            if (mailTo.EndsWith(delimiter))
             {
-                toString = toString.Remove(toString.Length - formatString.Length);
+                mailTo = mailTo.Remove(mailTo.Length - delimiter.Length);
             }
 
-            toString += "?subject=" + Uri.EscapeDataString(clientMessage.EmailSubject ?? string.Empty).Replace("%20", " ") +
-                        "&body=" + Uri.EscapeDataString(clientMessage.EmailBody ?? string.Empty).Replace("%20", " ") +
-                        "&CC=";
+            mailTo += "?subject=" + Uri.EscapeDataString(clientMessage.EmailSubject ?? string.Empty).Replace("%20", " ") +
+                      "&body=" + Uri.EscapeDataString(clientMessage.EmailBody ?? string.Empty).Replace("%20", " ") +
+                      "&CC=";
 
             foreach (string ccRecipient in clientMessage.EmailCC)
             {
-                toString += ccRecipient + formatString;
+                mailTo += ccRecipient + delimiter;
             }
 
-            if (toString.EndsWith(formatString))
+            if (mailTo.EndsWith(delimiter))
             {
-                toString = toString.Remove(toString.Length - formatString.Length);
+                mailTo = mailTo.Remove(mailTo.Length - delimiter.Length);
             }
 
             try
             {
-                DefaultBrowser.Open(toString, false);
+                DefaultBrowser.Open(mailTo, false);
             }
             catch (Exception exception)
             {
