@@ -36,17 +36,17 @@ namespace AssetManager.DAL
 
 		public bool LoadAll()
 		{
-			ListDictionary a = null;
-			return this.LoadFromSql("PL_LOANAGREEMENTS", a);
+			ListDictionary parameters = null;
+			return this.LoadFromSql("PL_LOANAGREEMENTS", parameters);
 		}
 
 		public virtual bool LoadByPrimaryKey(int AgreementID)
 		{
-			ListDictionary a = new ListDictionary();
+			ListDictionary parameters = new ListDictionary();
 			
-			a.Add(_LoanAgreements.Parameters.AgreementID, AgreementID);
+			parameters.Add(_LoanAgreements.Parameters.AgreementID, AgreementID);
 			
-			return this.LoadFromSql("PK_LOANAGREEMENTS", a);
+			return this.LoadFromSql("PK_LOANAGREEMENTS", parameters);
 		}
 		
 		public virtual int AgreementID

@@ -25,16 +25,16 @@ namespace AssetManager.DAL
 		private static int[] LoadFloatColumns(DataTable datatable)
         {
             int cnt = 0;
-            int[] arrayIntColumns = new int[datatable.Columns.Count];
+            int[] arrayFloatColumns = new int[datatable.Columns.Count];
             for (int k = 0; k < datatable.Columns.Count; k++)
             {
                 if (datatable.Columns[k].DataType == typeof(float))
                 {
-                    arrayIntColumns[cnt] = k;
+                    arrayFloatColumns[cnt] = k;
                     cnt++;
                 }
             }
-			return (int[])ResizeArray(arrayIntColumns, cnt);
+			return (int[])ResizeArray(arrayFloatColumns, cnt);
         }
 
 		private static Array ResizeArray(Array oldArray, int newSize)
