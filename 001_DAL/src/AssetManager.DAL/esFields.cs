@@ -494,7 +494,7 @@ namespace AssetManager.DAL
 			cmd.CommandText = "EXECUTE PROCEDURE PI_FIELDS (?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
 			CreateParameters(cmd);
 
-			((FirebirdSql.Data.FirebirdClient.FbParameter)cmd.Parameters[((IDbDataParameter)_Fields.Parameters.FieldID).ParameterName]).Direction = ParameterDirection.InputOutput;
+			cmd.Parameters[_Fields.Parameters.FieldID.ParameterName].Direction = ParameterDirection.InputOutput;
 
 			return cmd;
 		}

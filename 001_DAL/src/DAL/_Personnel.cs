@@ -13,7 +13,7 @@ namespace AssetManager.DAL
 		{
 			this.QuerySource = @"Personnel";
 			this.MappingName = @"Personnel";
-			base.Dialect = (int)3;
+			base.Dialect = 3;
         }
 
 		public override void AddNew()

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Specialized;
 using MyGeneration.dOOdads;
 using FirebirdSql.Data.FirebirdClient;
-using System.Data;
 
 namespace AssetManager.DAL
 {
@@ -597,11 +596,9 @@ namespace AssetManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PI_LOCATIONS (?,?,?,?,?,?)";
-			DbParameter parameter;
 			CreateParameters(cmd);
-			parameter = (DbParameter)cmd.Parameters[Parameters.LocationID.ParameterName];
-			parameter.Direction = ParameterDirection.InputOutput;
-			return (IDbCommand)cmd;
+			cmd.Parameters[Parameters.LocationID.ParameterName].Direction = ParameterDirection.InputOutput;
+			return cmd;
 		}
 
 		protected override IDbCommand GetUpdateCommand()
@@ -610,7 +607,7 @@ namespace AssetManager.DAL
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PU_LOCATIONS (?,?,?,?,?,?)";
 			CreateParameters(cmd);
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 
 		protected override IDbCommand GetDeleteCommand()
@@ -622,7 +619,7 @@ namespace AssetManager.DAL
             parameter = (DbParameter)cmd.Parameters.Add(Parameters.LocationID);
             parameter.SourceColumn = "LocationID";
             parameter.SourceVersion = DataRowVersion.Current;
-			return (IDbCommand)cmd;
+			return cmd;
 		}
 		
 		private IDbCommand CreateParameters(FbCommand cmd)

@@ -172,7 +172,7 @@ namespace AssetManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PI_FIELDTEMPLATEFIELDS (?,?,?)";
-			cmd = (FbCommand)this.CreateParameters(cmd) as FbCommand;
+			CreateParameters(cmd);
 			cmd.Parameters[_FieldTemplateFields.Parameters.FieldTemplateFieldID.ParameterName].Direction = ParameterDirection.InputOutput;
 			return cmd;
 		}
@@ -182,7 +182,7 @@ namespace AssetManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PU_FIELDTEMPLATEFIELDS (?,?,?)";
-			cmd = (FbCommand)this.CreateParameters(cmd) as FbCommand;
+			CreateParameters(cmd);
 			return cmd;
 		}
 	

@@ -140,7 +140,7 @@ namespace AssetManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PI_FIELDTEMPLATES (?,?)";
-			cmd = (FbCommand)this.CreateParameters(cmd) as FbCommand;
+			CreateParameters(cmd);
 			cmd.Parameters[_FieldTemplates.Parameters.FieldTemplateID.ParameterName].Direction = ParameterDirection.InputOutput;
 			return cmd;
 		}
@@ -150,7 +150,7 @@ namespace AssetManager.DAL
 			FbCommand cmd = new FbCommand();
 			cmd.CommandType = CommandType.StoredProcedure;
 			cmd.CommandText = "EXECUTE PROCEDURE PU_FIELDTEMPLATES (?,?)";
-			cmd = (FbCommand)this.CreateParameters(cmd) as FbCommand;
+			CreateParameters(cmd);
 			return cmd;
 		}
 	
