@@ -51,6 +51,7 @@ namespace TelreRo.Common.Tests
 			Assert.Contains("X-Unsent: 1\r\n", contents);
 			Assert.DoesNotContain("From:", contents);
 			Assert.Contains("ann@example.com, bob@example.com", contents);
+			Assert.Contains("carol@example.com", contents);
 			Assert.Contains("Subject: Asset report", contents);
 			Assert.Contains("Two assets are due.", contents);
 		}

@@ -21,8 +21,13 @@ namespace TelreRo.Common.Mail.DefaultEmailClient
             }
 
             // send message to pickup directory
-            using (var message = new MailMessage("remove@temp.com", string.Join(",", clientMessage.EmailTo.ToArray()), string.Empty, string.Empty))
+            using (var message = new MailMessage("remove@temp.com", string.Join(",", clientMessage.EmailTo.ToArray()), clientMessage.EmailSubject, clientMessage.EmailBody))
             {
+                foreach (string ccRecipient in clientMessage.EmailCC)
+                {
+                    message.CC.Add(ccRecipient);
+                }
+
                 using (var client = new SmtpClient())
                 {
                     client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
@@ -40,7 +45,7 @@ namespace TelreRo.Common.Mail.DefaultEmailClient
                         // replace "From:" header with "X-Unsent:" header
                         var eml = pickupContent[0];
                         var contents = File.ReadAllText(eml);
-                        contents = Regex.Replace(contents, "From: .*?\r\n", "X-Unsent: 1\r\n");
+                        contents = new Regex("^From: .*?\r\n", RegexOptions.Multiline).Replace(contents, "X-Unsent: 1\r\n", 1);
 
                         // save update file
                         using (var fileStream = File.Open(eml, FileMode.Create))

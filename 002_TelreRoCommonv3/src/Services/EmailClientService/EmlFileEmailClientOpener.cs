@@ -41,6 +41,11 @@ namespace TelreRo.Common.Services.EmailClientService
             using (MailMessage msg = new MailMessage("remove@temp.com", recipients, clientMessage.EmailSubject ?? string.Empty, clientMessage.EmailBody ?? string.Empty))
             using (SmtpClient smtpClient = new SmtpClient())
             {
+                foreach (string ccAddress in EmailAddressHelper.Normalize(clientMessage.EmailCC))
+                {
+                    msg.CC.Add(ccAddress);
+                }
+
                 smtpClient.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
                 smtpClient.PickupDirectoryLocation = TempFileManager.FolderPath;
                 smtpClient.Send(msg);
